@@ -10,7 +10,7 @@ using System.Web.UI.HtmlControls;
 namespace bpomodbpo_
 {
 	/// <summary>
-	/// Each host call gets a neutral default: null for controls, variables and _Start/_End/_ErrHdlr
+	/// Each host call gets a neutral default: null for controls, variables and all
 	/// context lookups, "" for strings and URLs, 1 for instance counts, true for flags, and no
 	/// change for setters. The Dictionary and Hashtable overloads of each hook behave the same, so
 	/// a change to one usually belongs in both.
@@ -253,10 +253,9 @@ namespace bpomodbpo_
 			try
 			{
 				
-				// This returns the boxed bool true for every context name. GetContextValue_Start,
-				// _End and _ErrHdlr return null instead, so callers of this entry point always see
-				// a non-null value.
-				return true;
+				// No context values are kept here, so every name reads as unset (null), as it does
+				// from GetContextValue_Start, _End and _ErrHdlr.
+				return null;
 
 			}
 			catch(Exception ex)
@@ -1690,8 +1689,7 @@ namespace bpomodbpo_
 		
 
 		/// <summary>
-		/// Null here means no override for this context name. Compare GetContextValue, which
-		/// returns true.
+		/// Null here means no override for this context name, as from GetContextValue.
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName,ref Dictionary<string, object> htContextItems)
 		{

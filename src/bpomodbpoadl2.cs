@@ -364,9 +364,9 @@ namespace bpomodbpo_
 			{
 				#region BIZDO Method Code
 
-				// This overload returns true for every context name. The _Start, _End and _ErrHdlr
-				// variants below return null instead.
-				return true;
+				// This overload returns null for every context name, as the _Start, _End and
+				// _ErrHdlr variants below do.
+				return null;
 
 				#endregion
 			}
@@ -2336,7 +2336,7 @@ namespace bpomodbpo_
         }
 
         /// <summary>
-        /// Returns null for every context name. The older GetContextValue above returns true.
+        /// Returns null for every context name, as the older GetContextValue above does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

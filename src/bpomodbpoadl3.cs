@@ -236,10 +236,9 @@ namespace bpomodbpo_
 		{
 			try
 			{
-                            // Returns the boxed value true for every context name. It never
-                            // returns null, unlike the GetContextValue_Start, _End and _ErrHdlr
-                            // hooks, which return null.
-                            return true;
+                            // Returns null for every context name, as the GetContextValue_Start,
+                            // _End and _ErrHdlr hooks do.
+                            return null;
 			}
 			catch(Exception ex)
 			{
@@ -1452,7 +1451,7 @@ namespace bpomodbpo_
         {
             try
             {
-                // A null result here differs from the boxed true returned by GetContextValue.
+                // A null result here, as from GetContextValue.
                 return null;
             }
             catch (Exception ex)

@@ -253,10 +253,9 @@ namespace bpomodbpo_
 		{
 			try
 			{
-                // This returns a boxed true for every context name. The GetContextValue_Start,
-                // _End and _ErrHdlr hooks return null instead. Callers should not expect the
-                // direct member and the staged hooks to agree.
-                return true;
+                // This returns null for every context name, as the GetContextValue_Start, _End
+                // and _ErrHdlr hooks do.
+                return null;
               
 
 			}

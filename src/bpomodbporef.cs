@@ -270,10 +270,9 @@ namespace bpomodbpo_
                 {
                   
                 }
-                // This returns true, not null, for every context name. The GetContextValue_Start,
-                // _End and _ErrHdlr hooks below return null instead, so callers must not expect
-                // the two paths to agree on the default.
-                return true;
+                // This returns null for every context name, as the GetContextValue_Start, _End
+                // and _ErrHdlr hooks below do.
+                return null;
             }
             catch (Exception Ex)
             {

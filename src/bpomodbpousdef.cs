@@ -304,9 +304,8 @@ namespace bpomodbpo_
 		///<param name="sContextName">sContextName is the key value used to retrieve the underlying value.</param> 
     public System.Object GetContextValue(System.String sContextName)
         {
-			// The default context value here is the boxed boolean true, not null. Callers that
-			// test for null will see a value on every name.
-			System.Object sContextValue = true;
+			// No context values are kept here, so every name reads as unset (null).
+			System.Object sContextValue = null;
             try
             {
             }
@@ -1665,8 +1664,7 @@ namespace bpomodbpo_
 		
         public System.Object GetContextValue_Start(ref System.String sContextName, ref Dictionary<string, object> htContextItems)
         {
-			// The hook versions start from null, unlike the plain GetContextValue, which starts
-			// from true.
+			// The hook versions start from null, as the plain GetContextValue does.
 			System.Object sContextValue = null;
             try
             {

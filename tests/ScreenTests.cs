@@ -65,13 +65,13 @@ namespace bpomodbpo.Tests
 
 		[Theory]
 		[MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-		public void ContextValueIsTrueForAnyName(string sName)
+		public void ContextValueIsUnsetForAnyName(string sName)
 		{
 			IContext oScreen = (IContext)Screens.Create(sName);
 
-			Assert.Equal(true, oScreen.GetContextValue("ctxUnknown"));
+			Assert.Null(oScreen.GetContextValue("ctxUnknown"));
 			oScreen.SetContextValue("ctxMode", "edit");
-			Assert.Equal(true, oScreen.GetContextValue("ctxMode"));
+			Assert.Null(oScreen.GetContextValue("ctxMode"));
 		}
 
 		[Theory]
