@@ -287,10 +287,7 @@ namespace bpomodbpo_
 			}
 			catch(Exception ex)
 			{
-                // The label, code and message are packed into an array and passed by index. The
-                // result is the same as the direct call used elsewhere.
-                string[] sArrParam = { "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message };
-                FillMessageObject(sArrParam[0], sArrParam[1], sArrParam[2]);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -315,8 +312,7 @@ namespace bpomodbpo_
 			}
 			catch(Exception ex)
 			{
-                string[] sArrParam = { "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message };
-                FillMessageObject(sArrParam[0], sArrParam[1], sArrParam[2]);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -2564,8 +2560,7 @@ namespace bpomodbpo_
             }
             catch (Exception ex)
             {
-                string[] sArrParam = { "bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message };
-                FillMessageObject(sArrParam[0], sArrParam[1], sArrParam[2]);
+                FillMessageObject("bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2579,8 +2574,7 @@ namespace bpomodbpo_
             }
             catch (Exception ex)
             {
-                string[] sArrParam = { "bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message };
-                FillMessageObject(sArrParam[0], sArrParam[1], sArrParam[2]);
+                FillMessageObject("bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2595,8 +2589,7 @@ namespace bpomodbpo_
             }
             catch (Exception ex)
             {
-                string[] sArrParam = { "bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message };
-                FillMessageObject(sArrParam[0], sArrParam[1], sArrParam[2]);
+                FillMessageObject("bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2610,8 +2603,7 @@ namespace bpomodbpo_
             }
             catch (Exception ex)
             {
-                string[] sArrParam = { "bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message };
-                FillMessageObject(sArrParam[0], sArrParam[1], sArrParam[2]);
+                FillMessageObject("bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2626,8 +2618,7 @@ namespace bpomodbpo_
             }
             catch (Exception err)
             {
-                string[] sArrParam = { "bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message };
-                FillMessageObject(sArrParam[0], sArrParam[1], sArrParam[2]);
+                FillMessageObject("bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2641,8 +2632,7 @@ namespace bpomodbpo_
             }
             catch (Exception err)
             {
-                string[] sArrParam = { "bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message };
-                FillMessageObject(sArrParam[0], sArrParam[1], sArrParam[2]);
+                FillMessageObject("bpomodbpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2955,7 +2945,7 @@ namespace bpomodbpo_
                 // Works only during an ASP.NET request with session state enabled. Outside one,
                 // HttpContext.Current is null and the empty catch below absorbs the failure.
                 ISessionManager pContextSession = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage pMsg = (IMessage)pContextSession.GetMessageObject();
+                IMessage pMsg = pContextSession.GetMessageObject();
                 // The message is stored with an empty fourth argument and the fixed value "5" as
                 // the last argument. Every call site shares these values.
                 pMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
