@@ -12,7 +12,6 @@ using System.Web.UI.HtmlControls;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using Plf.Ramco.WebCallout.Interface;
-using System.Collections.Generic;
 
 namespace bpomodbpo_
 {

@@ -2081,7 +2081,7 @@ namespace bpomodbpo_
 				// through this one call.
 				sIMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
-			catch (Exception eexcc)
+			catch (Exception)
 			{
 			}
 		}
