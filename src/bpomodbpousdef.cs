@@ -2074,12 +2074,12 @@ namespace bpomodbpo_
 				// Reads the session manager from the current HTTP session under the key
 				// "SessionManager". If there is no current request, session or entry, the lookup
 				// throws or yields null, and the catch below absorbs it.
-				ISessionManager IsManager = System.Web.HttpContext.Current.Session["SessionManager"] as ISessionManager;
-				IMessage sIMessage = IsManager.GetMessageObject();
+				ISessionManager ISManager = System.Web.HttpContext.Current.Session["SessionManager"] as ISessionManager;
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The message is recorded with the error number, the text and the method label, an
 				// empty fourth argument and the fixed level "5". Every hook in this class reports
 				// through this one call.
-				sIMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch (Exception)
 			{
